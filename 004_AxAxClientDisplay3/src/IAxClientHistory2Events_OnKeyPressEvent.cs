@@ -1,0 +1,18 @@
+namespace AxAxClientDisplay3
+{
+	/// <summary>
+	/// Event data for a key press from the history control. A handler may change key, and the
+	/// caller reads the new value back.
+	/// </summary>
+	public class IAxClientHistory2Events_OnKeyPressEvent
+	{
+		// Fields
+		public short key;
+
+		// Constructors
+		public IAxClientHistory2Events_OnKeyPressEvent(short key)
+		{
+			this.key = key;
+		}
+	}
+}
