@@ -272,5 +272,25 @@ namespace AxAwn3 {
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             set;
         }
+        
+        public virtual extern event IAxAwnServiceEvents2_OnConnectEventHandler OnConnect;
+        
+        public virtual extern event IAxAwnServiceEvents2_OnConnectionLostEventHandler OnConnectionLost;
+        
+        public virtual extern event IAxAwnServiceEvents2_OnDataWaitingEventHandler OnDataWaiting;
+        
+        public virtual extern event IAxAwnServiceEvents2_OnErrorEventHandler OnError;
+        
+        public virtual extern event IAxAwnServiceEvents2_OnMessageWaitingEventHandler OnMessageWaiting;
+    }
+    
+    /// <summary>
+    /// Coclass interface of AxAwnService3Class, with the Guid of its default interface
+    /// IAxAwnService2 and its events through IAxAwnServiceEvents2_Event.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("E98BC299-8BA5-4FC0-9E35-CF224D42711E")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(AxAwnService3Class))]
+    public interface AxAwnService3 : IAxAwnService2, IAxAwnServiceEvents2_Event {
     }
 }

@@ -44,4 +44,13 @@ namespace AxAwn3 {
         [System.Runtime.InteropServices.DispId(6)]
         public virtual extern int Write([System.Runtime.InteropServices.InAttribute()] System.IntPtr Data, [System.Runtime.InteropServices.InAttribute()] int Len);
     }
+    
+    /// <summary>
+    /// Coclass interface of AxAwnStream3Class, with the Guid of its default interface IAxAwnStream.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("2E0DD6E0-E782-11D3-AC31-B23DADE8AF50")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(AxAwnStream3Class))]
+    public interface AxAwnStream3 : IAxAwnStream {
+    }
 }

@@ -238,6 +238,15 @@ namespace AxAwn3 {
     }
     
     /// <summary>
+    /// Coclass interface of the component's third factory, with the Guid of its default interface
+    /// IAxAwnFactory2. Its class is not in these files, so it names no CoClass.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("3D1BA94F-D9A6-4009-8298-62721CCA6952")]
+    public interface AxAwnFactory3 : AxAwn3.IAxAwnFactory2 {
+    }
+    
+    /// <summary>
     /// Source (event) dispinterface. Calls come only through IDispatch::Invoke by DispId, so the
     /// ids 1 to 4 must match the ids the component fires. Method order here does not matter.
     /// </summary>
@@ -304,6 +313,25 @@ namespace AxAwn3 {
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IAxAwnServiceEvents2_OnMessageWaitingEventHandler();
+    
+    /// <summary>
+    /// The service's events as .NET events. Subscribing through this interface on the COM object
+    /// makes the runtime create the provider named here, which advises IAxAwnServiceEvents2.
+    /// </summary>
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(IAxAwnServiceEvents2), typeof(IAxAwnServiceEvents2_EventProvider))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public interface IAxAwnServiceEvents2_Event {
+        event IAxAwnServiceEvents2_OnConnectEventHandler OnConnect;
+
+        event IAxAwnServiceEvents2_OnConnectionLostEventHandler OnConnectionLost;
+
+        event IAxAwnServiceEvents2_OnDataWaitingEventHandler OnDataWaiting;
+
+        event IAxAwnServiceEvents2_OnErrorEventHandler OnError;
+
+        event IAxAwnServiceEvents2_OnMessageWaitingEventHandler OnMessageWaiting;
+    }
     
     /// <summary>
     /// Dual interface (4160). Open, Create and Close take no arguments, so any path or mode must be
