@@ -1,6 +1,7 @@
 #pragma warning disable 1591
 
 namespace AxClientDisplay3 {
+    using System.Runtime.InteropServices;
     
     
     /// <summary>
@@ -53,6 +54,184 @@ namespace AxClientDisplay3 {
     ///</summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IAxClientHistory2Events_OnPaintEventHandler();
+    
+    [Guid("4D424E88-0E18-11D5-836A-00E04C3910F3")]
+    public enum TxLedState {
+        
+        /// <summary>
+        /// Values are implicit and positional: lsGray is 0, lsRed is 1, lsGreen is 2. The control
+        /// receives these integers, so inserting or reordering members changes what it is sent.
+        /// </summary>
+        lsGray,
+        
+        lsRed,
+        
+        lsGreen,
+    }
+
+    [Guid("5E0BED67-0D6D-11D5-8368-00E04C3910F3")]
+    public enum TxActiveFormBorderStyle {
+        
+        /// <summary>
+        /// Implicit values run 0 to 3 in declaration order and must stay in that order to match the
+        /// values the control expects.
+        /// </summary>
+        afbNone,
+        
+        afbSingle,
+        
+        afbSunken,
+        
+        afbRaised,
+    }
+
+    [Guid("5E0BED68-0D6D-11D5-8368-00E04C3910F3")]
+    public enum TxPrintScale {
+        
+        /// <summary>
+        /// poNone is 0, poProportional is 1, poPrintToFit is 2; reordering changes the integers
+        /// passed to the control.
+        /// </summary>
+        poNone,
+        
+        poProportional,
+        
+        poPrintToFit,
+    }
+
+    /// <summary>
+    /// ComVisible(false) keeps these managed delegates out of any exported type library; they exist
+    /// only for .NET handlers.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void IAxClientOrders2Events_OnActivateEventHandler();
+    
+    [ComVisible(false)]
+    public delegate void IAxClientOrders2Events_OnClickEventHandler();
+    
+    [ComVisible(false)]
+    public delegate void IAxClientOrders2Events_OnCreateEventHandler();
+    
+    [ComVisible(false)]
+    public delegate void IAxClientOrders2Events_OnDblClickEventHandler();
+
+    [ComVisible(false)]
+    public delegate void IAxClientOrders2Events_OnDeactivateEventHandler();
+
+    [ComVisible(false)]
+    public delegate void IAxClientOrders2Events_OnDestroyEventHandler();
+
+    /// <summary>
+    /// The ref short matches OnKeyPress, so a handler's change to Key can be written back to the
+    /// control.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void IAxClientOrders2Events_OnKeyPressEventHandler([In] [Out] ref short Key);
+
+    [ComVisible(false)]
+    public delegate void IAxClientOrders2Events_OnPaintEventHandler();
+
+    [ComVisible(false)]
+    public delegate void IAxClientStatus2Events_OnActivateEventHandler();
+    
+    [ComVisible(false)]
+    public delegate void IAxClientStatus2Events_OnClickEventHandler();
+    
+    [ComVisible(false)]
+    public delegate void IAxClientStatus2Events_OnCreateEventHandler();
+    
+    [ComVisible(false)]
+    public delegate void IAxClientStatus2Events_OnDblClickEventHandler();
+
+    [ComVisible(false)]
+    public delegate void IAxClientStatus2Events_OnDeactivateEventHandler();
+
+    [ComVisible(false)]
+    public delegate void IAxClientStatus2Events_OnDestroyEventHandler();
+
+    [ComVisible(false)]
+    public delegate void IAxClientStatus2Events_OnKeyPressEventHandler([In] [Out] ref short Key);
+
+    [ComVisible(false)]
+    public delegate void IAxClientStatus2Events_OnPaintEventHandler();
+    
+    /// <summary>
+    /// The history control's events as .NET events. Subscribing through this interface on the COM
+    /// object makes the runtime create the provider named here, which advises
+    /// IAxClientHistory2Events.
+    /// </summary>
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(IAxClientHistory2Events), typeof(IAxClientHistory2Events_EventProvider))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public interface IAxClientHistory2Events_Event {
+        event IAxClientHistory2Events_OnActivateEventHandler OnActivate;
+
+        event IAxClientHistory2Events_OnClickEventHandler OnClick;
+
+        event IAxClientHistory2Events_OnCreateEventHandler OnCreate;
+
+        event IAxClientHistory2Events_OnDblClickEventHandler OnDblClick;
+
+        event IAxClientHistory2Events_OnDestroyEventHandler OnDestroy;
+
+        event IAxClientHistory2Events_OnDeactivateEventHandler OnDeactivate;
+
+        event IAxClientHistory2Events_OnKeyPressEventHandler OnKeyPress;
+
+        event IAxClientHistory2Events_OnPaintEventHandler OnPaint;
+    }
+    
+    /// <summary>
+    /// The orders control's events as .NET events. Subscribing through this interface on the COM
+    /// object makes the runtime create the provider named here, which advises
+    /// IAxClientOrders2Events.
+    /// </summary>
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(IAxClientOrders2Events), typeof(IAxClientOrders2Events_EventProvider))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public interface IAxClientOrders2Events_Event {
+        event IAxClientOrders2Events_OnActivateEventHandler OnActivate;
+
+        event IAxClientOrders2Events_OnClickEventHandler OnClick;
+
+        event IAxClientOrders2Events_OnCreateEventHandler OnCreate;
+
+        event IAxClientOrders2Events_OnDblClickEventHandler OnDblClick;
+
+        event IAxClientOrders2Events_OnDestroyEventHandler OnDestroy;
+
+        event IAxClientOrders2Events_OnDeactivateEventHandler OnDeactivate;
+
+        event IAxClientOrders2Events_OnKeyPressEventHandler OnKeyPress;
+
+        event IAxClientOrders2Events_OnPaintEventHandler OnPaint;
+    }
+    
+    /// <summary>
+    /// The status control's events as .NET events. Subscribing through this interface on the COM
+    /// object makes the runtime create the provider named here, which advises
+    /// IAxClientStatus2Events.
+    /// </summary>
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(IAxClientStatus2Events), typeof(IAxClientStatus2Events_EventProvider))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public interface IAxClientStatus2Events_Event {
+        event IAxClientStatus2Events_OnActivateEventHandler OnActivate;
+
+        event IAxClientStatus2Events_OnClickEventHandler OnClick;
+
+        event IAxClientStatus2Events_OnCreateEventHandler OnCreate;
+
+        event IAxClientStatus2Events_OnDblClickEventHandler OnDblClick;
+
+        event IAxClientStatus2Events_OnDestroyEventHandler OnDestroy;
+
+        event IAxClientStatus2Events_OnDeactivateEventHandler OnDeactivate;
+
+        event IAxClientStatus2Events_OnKeyPressEventHandler OnKeyPress;
+
+        event IAxClientStatus2Events_OnPaintEventHandler OnPaint;
+    }
     
     /// <summary>
     /// _DAxClientHistory2Events
@@ -132,6 +311,112 @@ namespace AxClientDisplay3 {
     public interface IAxClientHistory2 {
         
         /// <summary>
+        /// Visible
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        bool Visible {
+            [System.Runtime.InteropServices.DispIdAttribute(1)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(1)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        
+        /// <summary>
+        /// AutoScroll
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        bool AutoScroll {
+            [System.Runtime.InteropServices.DispIdAttribute(2)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(2)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        
+        /// <summary>
+        /// AutoSize
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
+        bool AutoSize {
+            [System.Runtime.InteropServices.DispIdAttribute(3)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(3)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        
+        /// <summary>
+        /// AxBorderStyle
+        ///</summary>
+        [System.Runtime.InteropServices.ComAliasNameAttribute("AxClientDisplay3.TxActiveFormBorderStyle")]
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
+        AxClientDisplay3.TxActiveFormBorderStyle AxBorderStyle {
+            [System.Runtime.InteropServices.DispIdAttribute(4)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.ComAliasNameAttribute("AxClientDisplay3.TxActiveFormBorderStyle")]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(4)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            [param: System.Runtime.InteropServices.ComAliasNameAttribute("AxClientDisplay3.TxActiveFormBorderStyle")]
+            set;
+        }
+        
+        /// <summary>
+        /// BorderWidth
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
+        int BorderWidth {
+            [System.Runtime.InteropServices.DispIdAttribute(5)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(5)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        
+        /// <summary>
+        /// Caption
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(-518)]
+        string Caption {
+            [System.Runtime.InteropServices.DispIdAttribute(-518)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(-518)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        /// <summary>
+        /// Color
+        ///</summary>
+        [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        [System.Runtime.InteropServices.DispIdAttribute(-501)]
+        uint Color {
+            [System.Runtime.InteropServices.DispIdAttribute(-501)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(-501)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            [param: System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+            set;
+        }
+        
+        /// <summary>
         /// get_Font
         ///</summary>
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
@@ -170,11 +455,333 @@ namespace AxClientDisplay3 {
         void AboutBox();
         
         /// <summary>
+        /// KeyPreview
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(6)]
+        bool KeyPreview {
+            [System.Runtime.InteropServices.DispIdAttribute(6)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(6)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        
+        /// <summary>
+        /// PixelsPerInch
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(7)]
+        int PixelsPerInch {
+            [System.Runtime.InteropServices.DispIdAttribute(7)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(7)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        
+        /// <summary>
+        /// PrintScale
+        ///</summary>
+        [System.Runtime.InteropServices.ComAliasNameAttribute("AxClientDisplay3.TxPrintScale")]
+        [System.Runtime.InteropServices.DispIdAttribute(8)]
+        AxClientDisplay3.TxPrintScale PrintScale {
+            [System.Runtime.InteropServices.DispIdAttribute(8)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.ComAliasNameAttribute("AxClientDisplay3.TxPrintScale")]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(8)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            [param: System.Runtime.InteropServices.ComAliasNameAttribute("AxClientDisplay3.TxPrintScale")]
+            set;
+        }
+        
+        /// <summary>
+        /// Scaled
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(9)]
+        bool Scaled {
+            [System.Runtime.InteropServices.DispIdAttribute(9)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(9)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        
+        /// <summary>
+        /// Active
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(10)]
+        bool Active {
+            [System.Runtime.InteropServices.DispIdAttribute(10)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        /// <summary>
+        /// DropTarget
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(11)]
+        bool DropTarget {
+            [System.Runtime.InteropServices.DispIdAttribute(11)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(11)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        
+        /// <summary>
+        /// HelpFile
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(12)]
+        string HelpFile {
+            [System.Runtime.InteropServices.DispIdAttribute(12)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(12)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        /// <summary>
+        /// DoubleBuffered
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(13)]
+        bool DoubleBuffered {
+            [System.Runtime.InteropServices.DispIdAttribute(13)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(13)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        
+        /// <summary>
+        /// VisibleDockClientCount
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(14)]
+        int VisibleDockClientCount {
+            [System.Runtime.InteropServices.DispIdAttribute(14)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        /// <summary>
+        /// Enabled
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(-514)]
+        bool Enabled {
+            [System.Runtime.InteropServices.DispIdAttribute(-514)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(-514)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        
+        /// <summary>
+        /// Cursor
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(15)]
+        short Cursor {
+            [System.Runtime.InteropServices.DispIdAttribute(15)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(15)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        
+        /// <summary>
+        /// VehicleHeader
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(16)]
+        string VehicleHeader {
+            [System.Runtime.InteropServices.DispIdAttribute(16)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(16)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        /// <summary>
+        /// ServiceHeader
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(17)]
+        string ServiceHeader {
+            [System.Runtime.InteropServices.DispIdAttribute(17)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(17)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        /// <summary>
+        /// DateTimeHeader
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(18)]
+        string DateTimeHeader {
+            [System.Runtime.InteropServices.DispIdAttribute(18)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(18)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        /// <summary>
+        /// ResultHeader
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(19)]
+        string ResultHeader {
+            [System.Runtime.InteropServices.DispIdAttribute(19)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(19)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        /// <summary>
+        /// ShowGrid
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(20)]
+        bool ShowGrid {
+            [System.Runtime.InteropServices.DispIdAttribute(20)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(20)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        
+        /// <summary>
+        /// RefList
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(21)]
+        AxCollection3.AxRefList3 RefList {
+            [System.Runtime.InteropServices.DispIdAttribute(21)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(21)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            set;
+        }
+        
+        /// <summary>
+        /// HeaderColor
+        ///</summary>
+        [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        [System.Runtime.InteropServices.DispIdAttribute(22)]
+        uint HeaderColor {
+            [System.Runtime.InteropServices.DispIdAttribute(22)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(22)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            [param: System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+            set;
+        }
+        
+        /// <summary>
+        /// get_ColWidths
+        ///</summary>
+        // The wrapper gives no DispId for ColWidths. 23 is the id that its properties leave free
+        // before ItemIndex; it is inferred here, not read from the type library.
+        [System.Runtime.InteropServices.DispIdAttribute(23)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        int get_ColWidths([System.Runtime.InteropServices.InAttribute()] int Index);
+        
+        /// <summary>
+        /// set_ColWidths
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(23)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        void set_ColWidths([System.Runtime.InteropServices.InAttribute()] int Index, [System.Runtime.InteropServices.InAttribute()] int Value);
+        
+        /// <summary>
+        /// ItemIndex
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(24)]
+        int ItemIndex {
+            [System.Runtime.InteropServices.DispIdAttribute(24)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        /// <summary>
+        /// StatusBar
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(25)]
+        object StatusBar {
+            [System.Runtime.InteropServices.DispIdAttribute(25)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(25)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+            set;
+        }
+        
+        /// <summary>
         /// UpdateList
         ///</summary>
         [System.Runtime.InteropServices.DispIdAttribute(27)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void UpdateList();
+        
+        /// <summary>
+        /// OrderText
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(28)]
+        string OrderText {
+            [System.Runtime.InteropServices.DispIdAttribute(28)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(28)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
     }
 
     /// <summary>
@@ -188,6 +795,105 @@ namespace AxClientDisplay3 {
     [System.Runtime.InteropServices.GuidAttribute("EEF820A5-E444-47E7-A317-9DC0C8208D58")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public class AxClientHistory3Class : IAxClientHistory2, AxClientHistory3, IAxClientHistory2Events_Event {
+        /// <summary>
+        /// Visible
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        public virtual extern bool Visible {
+            [System.Runtime.InteropServices.DispIdAttribute(1)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(1)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        /// <summary>
+        /// AutoScroll
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        public virtual extern bool AutoScroll {
+            [System.Runtime.InteropServices.DispIdAttribute(2)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(2)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        /// <summary>
+        /// AutoSize
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
+        public virtual extern bool AutoSize {
+            [System.Runtime.InteropServices.DispIdAttribute(3)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(3)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        /// <summary>
+        /// AxBorderStyle
+        ///</summary>
+        [System.Runtime.InteropServices.ComAliasNameAttribute("AxClientDisplay3.TxActiveFormBorderStyle")]
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
+        public virtual extern AxClientDisplay3.TxActiveFormBorderStyle AxBorderStyle {
+            [System.Runtime.InteropServices.DispIdAttribute(4)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.ComAliasNameAttribute("AxClientDisplay3.TxActiveFormBorderStyle")]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(4)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            [param: System.Runtime.InteropServices.ComAliasNameAttribute("AxClientDisplay3.TxActiveFormBorderStyle")]
+            set;
+        }
+        /// <summary>
+        /// BorderWidth
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
+        public virtual extern int BorderWidth {
+            [System.Runtime.InteropServices.DispIdAttribute(5)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(5)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        /// <summary>
+        /// Caption
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(-518)]
+        public virtual extern string Caption {
+            [System.Runtime.InteropServices.DispIdAttribute(-518)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(-518)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        /// <summary>
+        /// Color
+        ///</summary>
+        [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        [System.Runtime.InteropServices.DispIdAttribute(-501)]
+        public virtual extern uint Color {
+            [System.Runtime.InteropServices.DispIdAttribute(-501)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(-501)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            [param: System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+            set;
+        }
         /// <summary>
         /// get_Font
         ///</summary>
@@ -223,11 +929,328 @@ namespace AxClientDisplay3 {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void AboutBox();
         /// <summary>
+        /// KeyPreview
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(6)]
+        public virtual extern bool KeyPreview {
+            [System.Runtime.InteropServices.DispIdAttribute(6)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(6)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        /// <summary>
+        /// PixelsPerInch
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(7)]
+        public virtual extern int PixelsPerInch {
+            [System.Runtime.InteropServices.DispIdAttribute(7)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(7)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        /// <summary>
+        /// PrintScale
+        ///</summary>
+        [System.Runtime.InteropServices.ComAliasNameAttribute("AxClientDisplay3.TxPrintScale")]
+        [System.Runtime.InteropServices.DispIdAttribute(8)]
+        public virtual extern AxClientDisplay3.TxPrintScale PrintScale {
+            [System.Runtime.InteropServices.DispIdAttribute(8)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.ComAliasNameAttribute("AxClientDisplay3.TxPrintScale")]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(8)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            [param: System.Runtime.InteropServices.ComAliasNameAttribute("AxClientDisplay3.TxPrintScale")]
+            set;
+        }
+        /// <summary>
+        /// Scaled
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(9)]
+        public virtual extern bool Scaled {
+            [System.Runtime.InteropServices.DispIdAttribute(9)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(9)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        /// <summary>
+        /// Active
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(10)]
+        public virtual extern bool Active {
+            [System.Runtime.InteropServices.DispIdAttribute(10)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        /// <summary>
+        /// DropTarget
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(11)]
+        public virtual extern bool DropTarget {
+            [System.Runtime.InteropServices.DispIdAttribute(11)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(11)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        /// <summary>
+        /// HelpFile
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(12)]
+        public virtual extern string HelpFile {
+            [System.Runtime.InteropServices.DispIdAttribute(12)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(12)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        /// <summary>
+        /// DoubleBuffered
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(13)]
+        public virtual extern bool DoubleBuffered {
+            [System.Runtime.InteropServices.DispIdAttribute(13)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(13)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        /// <summary>
+        /// VisibleDockClientCount
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(14)]
+        public virtual extern int VisibleDockClientCount {
+            [System.Runtime.InteropServices.DispIdAttribute(14)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        /// <summary>
+        /// Enabled
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(-514)]
+        public virtual extern bool Enabled {
+            [System.Runtime.InteropServices.DispIdAttribute(-514)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(-514)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        /// <summary>
+        /// Cursor
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(15)]
+        public virtual extern short Cursor {
+            [System.Runtime.InteropServices.DispIdAttribute(15)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(15)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        /// <summary>
+        /// VehicleHeader
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(16)]
+        public virtual extern string VehicleHeader {
+            [System.Runtime.InteropServices.DispIdAttribute(16)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(16)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        /// <summary>
+        /// ServiceHeader
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(17)]
+        public virtual extern string ServiceHeader {
+            [System.Runtime.InteropServices.DispIdAttribute(17)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(17)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        /// <summary>
+        /// DateTimeHeader
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(18)]
+        public virtual extern string DateTimeHeader {
+            [System.Runtime.InteropServices.DispIdAttribute(18)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(18)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        /// <summary>
+        /// ResultHeader
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(19)]
+        public virtual extern string ResultHeader {
+            [System.Runtime.InteropServices.DispIdAttribute(19)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(19)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        /// <summary>
+        /// ShowGrid
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(20)]
+        public virtual extern bool ShowGrid {
+            [System.Runtime.InteropServices.DispIdAttribute(20)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(20)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        /// <summary>
+        /// RefList
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(21)]
+        public virtual extern AxCollection3.AxRefList3 RefList {
+            [System.Runtime.InteropServices.DispIdAttribute(21)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(21)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            set;
+        }
+        /// <summary>
+        /// HeaderColor
+        ///</summary>
+        [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        [System.Runtime.InteropServices.DispIdAttribute(22)]
+        public virtual extern uint HeaderColor {
+            [System.Runtime.InteropServices.DispIdAttribute(22)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(22)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            [param: System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+            set;
+        }
+        /// <summary>
+        /// get_ColWidths
+        ///</summary>
+        // The wrapper gives no DispId for ColWidths. 23 is the id that its properties leave free
+        // before ItemIndex; it is inferred here, not read from the type library.
+        [System.Runtime.InteropServices.DispIdAttribute(23)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern int get_ColWidths([System.Runtime.InteropServices.InAttribute()] int Index);
+        /// <summary>
+        /// set_ColWidths
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(23)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        public virtual extern void set_ColWidths([System.Runtime.InteropServices.InAttribute()] int Index, [System.Runtime.InteropServices.InAttribute()] int Value);
+        /// <summary>
+        /// ItemIndex
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(24)]
+        public virtual extern int ItemIndex {
+            [System.Runtime.InteropServices.DispIdAttribute(24)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        /// <summary>
+        /// StatusBar
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(25)]
+        public virtual extern object StatusBar {
+            [System.Runtime.InteropServices.DispIdAttribute(25)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(25)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+            set;
+        }
+        /// <summary>
         /// UpdateList
         ///</summary>
         [System.Runtime.InteropServices.DispIdAttribute(27)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void UpdateList();
+        /// <summary>
+        /// OrderText
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(28)]
+        public virtual extern string OrderText {
+            [System.Runtime.InteropServices.DispIdAttribute(28)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(28)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        public virtual extern event IAxClientHistory2Events_OnActivateEventHandler OnActivate;
+        public virtual extern event IAxClientHistory2Events_OnClickEventHandler OnClick;
+        public virtual extern event IAxClientHistory2Events_OnCreateEventHandler OnCreate;
+        public virtual extern event IAxClientHistory2Events_OnDblClickEventHandler OnDblClick;
+        public virtual extern event IAxClientHistory2Events_OnDestroyEventHandler OnDestroy;
+        public virtual extern event IAxClientHistory2Events_OnDeactivateEventHandler OnDeactivate;
+        public virtual extern event IAxClientHistory2Events_OnKeyPressEventHandler OnKeyPress;
+        public virtual extern event IAxClientHistory2Events_OnPaintEventHandler OnPaint;
+    }
+    
+    /// <summary>
+    /// Coclass interface of AxClientHistory3Class, with the Guid of its default interface
+    /// IAxClientHistory2 and its events through IAxClientHistory2Events_Event.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("7E0B8692-C65D-4DA2-9CB8-13EEC5E023B0")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(AxClientHistory3Class))]
+    public interface AxClientHistory3 : IAxClientHistory2, IAxClientHistory2Events_Event {
     }
 
     /// <summary>
@@ -497,6 +1520,31 @@ namespace AxClientDisplay3 {
                         [System.Runtime.InteropServices.InAttribute()]
                         [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] 
                         ref stdole.StdFont Value);
+        public virtual extern event IAxClientOrders2Events_OnActivateEventHandler OnActivate;
+        
+        public virtual extern event IAxClientOrders2Events_OnClickEventHandler OnClick;
+        
+        public virtual extern event IAxClientOrders2Events_OnCreateEventHandler OnCreate;
+        
+        public virtual extern event IAxClientOrders2Events_OnDblClickEventHandler OnDblClick;
+        
+        public virtual extern event IAxClientOrders2Events_OnDestroyEventHandler OnDestroy;
+        
+        public virtual extern event IAxClientOrders2Events_OnDeactivateEventHandler OnDeactivate;
+        
+        public virtual extern event IAxClientOrders2Events_OnKeyPressEventHandler OnKeyPress;
+        
+        public virtual extern event IAxClientOrders2Events_OnPaintEventHandler OnPaint;
+    }
+    
+    /// <summary>
+    /// Coclass interface of AxClientOrders3Class, with the Guid of its default interface
+    /// IAxClientOrders2 and its events through IAxClientOrders2Events_Event.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("B9328278-735D-4FE6-9E9B-8D84D973739B")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(AxClientOrders3Class))]
+    public interface AxClientOrders3 : IAxClientOrders2, IAxClientOrders2Events_Event {
     }
 
     /// <summary>
@@ -664,6 +1712,31 @@ namespace AxClientDisplay3 {
         [System.Runtime.InteropServices.DispIdAttribute(-552)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void AboutBox();
+        public virtual extern event IAxClientStatus2Events_OnActivateEventHandler OnActivate;
+        
+        public virtual extern event IAxClientStatus2Events_OnClickEventHandler OnClick;
+        
+        public virtual extern event IAxClientStatus2Events_OnCreateEventHandler OnCreate;
+        
+        public virtual extern event IAxClientStatus2Events_OnDblClickEventHandler OnDblClick;
+        
+        public virtual extern event IAxClientStatus2Events_OnDestroyEventHandler OnDestroy;
+        
+        public virtual extern event IAxClientStatus2Events_OnDeactivateEventHandler OnDeactivate;
+        
+        public virtual extern event IAxClientStatus2Events_OnKeyPressEventHandler OnKeyPress;
+        
+        public virtual extern event IAxClientStatus2Events_OnPaintEventHandler OnPaint;
+    }
+    
+    /// <summary>
+    /// Coclass interface of AxClientStatus3Class, with the Guid of its default interface
+    /// IAxClientStatus2 and its events through IAxClientStatus2Events_Event.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("85116348-4E35-489F-95F8-2FBF5DAA25F5")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(AxClientStatus3Class))]
+    public interface AxClientStatus3 : IAxClientStatus2, IAxClientStatus2Events_Event {
     }
     
     internal sealed partial class IAxClientStatus2Events_EventProvider : IAxClientStatus2Events_Event, System.IDisposable {

@@ -596,9 +596,9 @@ namespace AxAwn3 {
     }
 
     /// <summary>
-    /// Order interfaces of the later versions, in the chain IAxAwnOrder, IAxAwnOrder2, IAxAwnOrder3.
-    /// Only the types are used here, so no member is declared. Their IIDs are not given in these
-    /// files, so they carry no Guid and no ComImport, like IAxAwnVehicle2.
+    /// Order interfaces of the later versions, in the chain IAxAwnOrder, IAxAwnOrder2,
+    /// IAxAwnOrder3. Only the types are used here, so no member is declared. Their IIDs are not
+    /// given in these files, so they carry no Guid and no ComImport, like IAxAwnVehicle2.
     /// </summary>
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
     public interface IAxAwnOrder2 : AxAwn3.IAxAwnOrder {

@@ -9,6 +9,7 @@ using System.Windows.Forms.Design;
 using AxClientDisplay3;
 using AxCollection3;
 using stdole;
+using Font = System.Drawing.Font;
 
 namespace AxAxClientDisplay3
 {
@@ -333,7 +334,7 @@ namespace AxAxClientDisplay3
 			{
 				if (ocx != null && PropsValid())
 				{
-					return (Font)GetFontFromIFont(ocx.Font);
+					return (Font)GetFontFromIFont(ocx.get_Font());
 				}
 				return base.Font;
 			}

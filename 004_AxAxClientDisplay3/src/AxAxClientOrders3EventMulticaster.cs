@@ -26,6 +26,11 @@ namespace AxAxClientDisplay3
 		}
 	}
 	/// <summary>
+	/// Handler of the orders wrapper's OnKeyPress event. A key that the handler sets in e.key is
+	/// written back to the control.
+	/// </summary>
+	public delegate void IAxClientOrders2Events_OnKeyPressEventHandler(object sender, IAxClientOrders2Events_OnKeyPressEvent e);
+	/// <summary>
 	/// Sink object for the order control's event interface. Each callback turns a native event into
 	/// a call on the parent wrapper.
 	/// </summary>

@@ -15,4 +15,10 @@ namespace AxAxClientDisplay3
 			this.key = key;
 		}
 	}
+
+	/// <summary>
+	/// Handler of the history wrapper's OnKeyPress event. A key that the handler sets in e.key is
+	/// written back to the control.
+	/// </summary>
+	public delegate void IAxClientHistory2Events_OnKeyPressEventHandler(object sender, IAxClientHistory2Events_OnKeyPressEvent e);
 }

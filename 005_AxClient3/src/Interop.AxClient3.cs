@@ -950,8 +950,8 @@ namespace AxClient3 {
         }
         
         /// <summary>
-        /// QueryVehicle sits at DispId 38 after SaveColWidths at 34 and the properties 35 to 37, and
-        /// before the properties from 39 on. Its vtable slot must stay between them.
+        /// QueryVehicle sits at DispId 38 after SaveColWidths at 34 and the properties 35 to 37,
+        /// and before the properties from 39 on. Its vtable slot must stay between them.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(38)]
