@@ -6,6 +6,7 @@ cd "$(dirname "$0")"
 dotnet build AxInterop.slnx -c Release
 packages=$(dotnet nuget locals global-packages --list | sed 's/^global-packages: *//')
 mkdir -p TestResults
+rm -f TestResults/results.xml
 status=0
 xvfb-run -a mono "$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" \
   tests/bin/Release/net48/AxInterop.Tests.dll -xml TestResults/results.xml || status=$?
