@@ -552,13 +552,186 @@ namespace AxAwn3
   /// <summary>
   /// The attributes are listed in a different order than on the other interfaces, which has no
   /// effect. This GUID is separate from IAxAwnService, so casting to this type needs the native
-  /// object to answer QueryInterface for it.
+  /// object to answer QueryInterface for it. A ComImport interface gets vtable slots only for the
+  /// members it declares, so it repeats all of IAxAwnService's members in the same order.
   /// </summary>
   [System.Runtime.InteropServices.ComImport]
   [System.Runtime.InteropServices.TypeLibType((short)4160)]
   [System.Runtime.InteropServices.Guid("E98BC299-8BA5-4FC0-9E35-CF224D42711E")]
   public interface IAxAwnService2 : IAxAwnService
   {
+    [System.Runtime.InteropServices.DispId(1)]
+    string DId
+    {
+      [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+      [System.Runtime.InteropServices.DispId(1)]
+      [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+      get;
+      [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+      [System.Runtime.InteropServices.DispId(1)]
+      [param: In]
+      [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+      set;
+    }
+
+    [System.Runtime.InteropServices.DispId(2)]
+    string DLoc
+    {
+      [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+      [System.Runtime.InteropServices.DispId(2)]
+      [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+      get;
+      [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+      [System.Runtime.InteropServices.DispId(2)]
+      [param: In]
+      [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+      set;
+    }
+
+    [System.Runtime.InteropServices.ComAliasName("AxAwn3.AxAwnDiQual")]
+    [System.Runtime.InteropServices.DispId(3)]
+    AxAwnDiQual DiQual
+    {
+      [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+      [System.Runtime.InteropServices.DispId(3)]
+      [return: System.Runtime.InteropServices.ComAliasName("AxAwn3.AxAwnDiQual")]
+      get;
+      [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+      [System.Runtime.InteropServices.DispId(3)]
+      [param: In]
+      [param: System.Runtime.InteropServices.ComAliasName("AxAwn3.AxAwnDiQual")]
+      set;
+    }
+
+    [System.Runtime.InteropServices.ComAliasName("AxAwn3.AxAwnDoQual")]
+    [System.Runtime.InteropServices.DispId(4)]
+    AxAwnDoQual DoQual
+    {
+      [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+      [System.Runtime.InteropServices.DispId(4)]
+      [return: System.Runtime.InteropServices.ComAliasName("AxAwn3.AxAwnDoQual")]
+      get;
+      [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+      [System.Runtime.InteropServices.DispId(4)]
+      [param: In]
+      [param: System.Runtime.InteropServices.ComAliasName("AxAwn3.AxAwnDoQual")]
+      set;
+    }
+
+    [System.Runtime.InteropServices.DispId(5)]
+    int Prio
+    {
+      [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+      [System.Runtime.InteropServices.DispId(5)]
+      get;
+      [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+      [System.Runtime.InteropServices.DispId(5)]
+      [param: In]
+      set;
+    }
+
+    [System.Runtime.InteropServices.DispId(6)]
+    string License
+    {
+      [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+      [System.Runtime.InteropServices.DispId(6)]
+      [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+      get;
+      [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+      [System.Runtime.InteropServices.DispId(6)]
+      [param: In]
+      [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+      set;
+    }
+
+    [System.Runtime.InteropServices.DispId(7)]
+    string Info
+    {
+      [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+      [System.Runtime.InteropServices.DispId(7)]
+      [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+      get;
+      [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+      [System.Runtime.InteropServices.DispId(7)]
+      [param: In]
+      [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+      set;
+    }
+
+    [System.Runtime.InteropServices.ComAliasName("AxAwn3.AxAwnRepeat")]
+    [System.Runtime.InteropServices.DispId(8)]
+    AxAwnRepeat Repeat
+    {
+      [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+      [System.Runtime.InteropServices.DispId(8)]
+      [return: System.Runtime.InteropServices.ComAliasName("AxAwn3.AxAwnRepeat")]
+      get;
+      [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+      [System.Runtime.InteropServices.DispId(8)]
+      [param: In]
+      [param: System.Runtime.InteropServices.ComAliasName("AxAwn3.AxAwnRepeat")]
+      set;
+    }
+
+    [System.Runtime.InteropServices.DispId(9)]
+    System.DateTime Since
+    {
+      [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+      [System.Runtime.InteropServices.DispId(9)]
+      get;
+      [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+      [System.Runtime.InteropServices.DispId(9)]
+      [param: In]
+      set;
+    }
+
+    [System.Runtime.InteropServices.DispId(10)]
+    int LastError
+    {
+      [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+      [System.Runtime.InteropServices.DispId(10)]
+      get;
+    }
+
+    [System.Runtime.InteropServices.ComAliasName("AxAwn3.AxAwnState")]
+    [System.Runtime.InteropServices.DispId(11)]
+    AxAwnState State
+    {
+      [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+      [System.Runtime.InteropServices.DispId(11)]
+      [return: System.Runtime.InteropServices.ComAliasName("AxAwn3.AxAwnState")]
+      get;
+    }
+
+    [System.Runtime.InteropServices.DispId(13)]
+    bool IsReady
+    {
+      [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+      [System.Runtime.InteropServices.DispId(13)]
+      get;
+    }
+
+    [System.Runtime.InteropServices.DispId(15)]
+    bool Active
+    {
+      [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+      [System.Runtime.InteropServices.DispId(15)]
+      get;
+      [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+      [System.Runtime.InteropServices.DispId(15)]
+      [param: In]
+      set;
+    }
+
+    [System.Runtime.InteropServices.DispId(16)]
+    IAxAwnHeader Header
+    {
+      [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+      [System.Runtime.InteropServices.DispId(16)]
+      [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+      get;
+    }
+
     /// <summary>
     /// The DispIds match the base interface, so late-bound callers reach the same dispatch members
     /// through either interface.
@@ -600,5 +773,45 @@ namespace AxAwn3
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(23)]
     void SetReady([In] [System.Runtime.InteropServices.ComAliasName("AxAwn3.AxAwnRepeat")] AxAwnRepeat Repeat, [In] System.DateTime Since, [In] bool Force);
+
+    [System.Runtime.InteropServices.DispId(12)]
+    bool Debug
+    {
+      [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+      [System.Runtime.InteropServices.DispId(12)]
+      get;
+      [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+      [System.Runtime.InteropServices.DispId(12)]
+      [param: In]
+      set;
+    }
+
+    [System.Runtime.InteropServices.DispId(24)]
+    string TempDir
+    {
+      [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+      [System.Runtime.InteropServices.DispId(24)]
+      [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+      get;
+      [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+      [System.Runtime.InteropServices.DispId(24)]
+      [param: In]
+      [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+      set;
+    }
+
+    [System.Runtime.InteropServices.DispId(25)]
+    string Address
+    {
+      [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+      [System.Runtime.InteropServices.DispId(25)]
+      [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+      get;
+      [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+      [System.Runtime.InteropServices.DispId(25)]
+      [param: In]
+      [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+      set;
+    }
   }
 }

@@ -15,6 +15,16 @@ namespace AxAwn3
     [Guid("25962AC6-DEDB-4919-A91F-EE1773B6EA81"), TypeLibType((short)4160), ComImport]
     public interface IAxAwnVehicle3 : IAxAwnVehicle2
     {
+        /// <summary>
+        /// This property is get-only, so only a getter slot exists. Adding a setter here would
+        /// shift the slots of every member below.
+        /// </summary>
+        [DispId(1)]
+        [ComAliasName("AxAwn3.AxAwnObjType")]
+        AxAwnObjType ObjType { [return: ComAliasName("AxAwn3.AxAwnObjType")] [DispId(1), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(2)]
+        int DataLen { [DispId(2), MethodImpl(MethodImplOptions.InternalCall)] get; }
+
         #region Methods
         /// <summary>
         /// TypeLibFunc 0x40 only hides the method from type-library browsers, and it stays
@@ -33,15 +43,6 @@ namespace AxAwn3
         #endregion
 
         #region Properties
-        /// <summary>
-        /// This property is get-only, so only a getter slot exists. Adding a setter here would
-        /// shift the slots of every member below.
-        /// </summary>
-        [DispId(1)]
-        [ComAliasName("AxAwn3.AxAwnObjType")]
-        AxAwnObjType ObjType { [return: ComAliasName("AxAwn3.AxAwnObjType")] [DispId(1), MethodImpl(MethodImplOptions.InternalCall)] get; }
-        [DispId(2)]
-        int DataLen { [DispId(2), MethodImpl(MethodImplOptions.InternalCall)] get; }
         /// <summary>
         /// String properties cross as BSTR in both directions. Values that look numeric, such as
         /// mileage, volume, RPM and the weights, are plain text in this contract. Nothing on this
