@@ -708,8 +708,7 @@ namespace AxAxClient3
                 throw new AxHost.InvalidActiveXStateException("HasVehicle", ActiveXInvokeKind.MethodInvoke);
             }
             // The result comes straight from the control. No index range is checked on this side.
-            bool p = this.ocx.HasVehicle(index);
-            return p;
+            return this.ocx.HasVehicle(index);
         }
 
         /// <summary>
@@ -724,8 +723,7 @@ namespace AxAxClient3
             }
             // Any COM error raised by the control surfaces here as an exception. Only the null-ocx
             // case is checked on this side.
-            int p = this.ocx.SearchOrder(start, orderStr, ref pos, query);
-            return p;
+            return this.ocx.SearchOrder(start, orderStr, ref pos, query);
         }
 
         /// <summary>

@@ -275,7 +275,7 @@ namespace AxAxClientDisplay3
 		/// A negative DispId marks a standard property that the host and the control treat in a
 		/// known way.
 		/// </summary>
-		[DispId(unchecked((int)0xfffffdfa))]
+		[DispId(-518)]
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual string Caption
 		{
@@ -300,7 +300,7 @@ namespace AxAxClientDisplay3
 		/// The control stores an OLE colour as a 32-bit value. It is converted both ways here so
 		/// callers work with System.Drawing.Color.
 		/// </summary>
-		[DispId(unchecked((int)0xfffffe0b))]
+		[DispId(-501)]
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		[ComAliasName("System.UInt32")]
 		public virtual Color Color
@@ -323,7 +323,7 @@ namespace AxAxClientDisplay3
 			}
 		}
 		[Browsable(true)]
-		[DispId(unchecked((int)0xfffffe00))]
+		[DispId(-512)]
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		[ComAliasName("stdole.StdFont")]
 		public override Font Font
@@ -334,7 +334,7 @@ namespace AxAxClientDisplay3
 			{
 				if (ocx != null && PropsValid())
 				{
-					return (Font)GetFontFromIFont(ocx.get_Font());
+					return GetFontFromIFont(ocx.get_Font());
 				}
 				return base.Font;
 			}
@@ -538,7 +538,7 @@ namespace AxAxClientDisplay3
 		/// Setting Enabled always updates the host first, then the control when one exists. Reading
 		/// it prefers the control's value once its properties are valid.
 		/// </summary>
-		[DispId(unchecked((int)0xfffffdfe))]
+		[DispId(-514)]
 		[Browsable(false)]
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public override bool Enabled
@@ -818,8 +818,7 @@ namespace AxAxClientDisplay3
 			{
 				throw new InvalidActiveXStateException("get_ColWidths", ActiveXInvokeKind.MethodInvoke);
 			}
-			int rslt = ocx.get_ColWidths(index);
-			return rslt;
+			return ocx.get_ColWidths(index);
 		}
 		public virtual void set_ColWidths(int index, int value)
 		{

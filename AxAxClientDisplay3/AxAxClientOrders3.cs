@@ -153,7 +153,7 @@ namespace AxAxClientDisplay3
 		/// valid yet, as the history wrapper does.
 		/// </summary>
 		[Browsable(true)]
-		[DispId(unchecked((int)0xfffffe00))]
+		[DispId(-512)]
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		[ComAliasName("stdole.StdFont")]
 		public override Font Font
@@ -162,7 +162,7 @@ namespace AxAxClientDisplay3
 			{
 				if (ocx != null && PropsValid())
 				{
-					return (Font)GetFontFromIFont(ocx.get_Font());
+					return GetFontFromIFont(ocx.get_Font());
 				}
 				return base.Font;
 			}
