@@ -3,14 +3,14 @@ using System.Runtime.InteropServices;
 namespace AxAwn3
 {
   /// <summary>
-  /// TypeLibType 4160 is 64 + 4096, the flags FDual (0x40) and FDispatchable (0x1000), so this
-  /// interface can be called through its vtable or late-bound through IDispatch. Early-bound calls
-  /// go by the order in which members are declared here, so reordering, inserting or removing
-  /// members shifts every later slot and calls land on the wrong native method.
+  /// TypeLibType FDual | FDispatchable means that this interface can be called through its vtable
+  /// or late-bound through IDispatch. Early-bound calls go by the order in which members are
+  /// declared here, so reordering, inserting or removing members shifts every later slot and calls
+  /// land on the wrong native method.
   /// </summary>
   [System.Runtime.InteropServices.ComImport]
   [System.Runtime.InteropServices.Guid("7777E6B0-CA67-11D3-8225-00E04C3910F3")]
-  [System.Runtime.InteropServices.TypeLibType((short)4160)]
+  [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
   public interface IAxAwnRef
   {
     [System.Runtime.InteropServices.ComAliasName("AxAwn3.AxAwnRefId")]
@@ -129,11 +129,11 @@ namespace AxAwn3
 
   [System.Runtime.InteropServices.ComImport]
   [System.Runtime.InteropServices.Guid("7777E6A8-CA67-11D3-8225-00E04C3910F3")]
-  [System.Runtime.InteropServices.TypeLibType((short) 4160)]
+  [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
   public interface IAxAwnSend
   {
     /// <summary>
-    /// TypeLibType 4160 again marks this as a dual interface, so declaration order here also fixes
+    /// TypeLibType FDual again marks this as a dual interface, so declaration order here also fixes
     /// its vtable.
     /// </summary>
     [System.Runtime.InteropServices.DispId(1)]
@@ -287,12 +287,12 @@ namespace AxAwn3
   }
 
   /// <summary>
-  /// A dual interface as well (4160 = FDual | FDispatchable). The members run from DId to Address
+  /// A dual interface as well (FDual | FDispatchable). The members run from DId to Address
   /// in declaration order, and derived interfaces rely on this layout.
   /// </summary>
   [System.Runtime.InteropServices.ComImport]
   [System.Runtime.InteropServices.Guid("7777E6A2-CA67-11D3-8225-00E04C3910F3")]
-  [System.Runtime.InteropServices.TypeLibType((short) 4160)]
+  [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
   public interface IAxAwnService
   {
     [System.Runtime.InteropServices.DispId(1)]
@@ -556,7 +556,7 @@ namespace AxAwn3
   /// members it declares, so it repeats all of IAxAwnService's members in the same order.
   /// </summary>
   [System.Runtime.InteropServices.ComImport]
-  [System.Runtime.InteropServices.TypeLibType((short)4160)]
+  [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
   [System.Runtime.InteropServices.Guid("E98BC299-8BA5-4FC0-9E35-CF224D42711E")]
   public interface IAxAwnService2 : IAxAwnService
   {

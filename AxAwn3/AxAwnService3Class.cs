@@ -7,13 +7,13 @@ namespace AxAwn3 {
     /// <summary>
     /// COM class wrapper for the service component. ComImport means the runtime creates the object
     /// through COM from the Guid below, so that Guid must match the registered class.
-    /// ClassInterface value 0 means no automatic class interface: callers reach members only
+    /// ClassInterfaceType.None means no automatic class interface: callers reach members only
     /// through the listed interfaces.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("AxAwn3.IAxAwnServiceEvents2\0\0")]
     [System.Runtime.InteropServices.GuidAttribute("9213895C-B51A-4A22-8229-472B0AE4C6E2")]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public class AxAwnService3Class : IAxAwnService2, AxAwnService3, IAxAwnServiceEvents2_Event, IAxAwnService {
         

@@ -5,12 +5,13 @@ namespace AxAwn3 {
     
     
     /// <summary>
-    /// TypeLibType 16 marks the class as not creatable through COM by type-library consumers.
+    /// TypeLibType FHidden hides the class from type-library browsers, and without FCanCreate it is
+    /// not creatable through COM by type-library consumers.
     /// Instances come from IAxAwnFactory.CreateAxAwnStream.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.GuidAttribute("BB839174-4828-4418-8648-FA17537C5560")]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public class AxAwnStream3Class : IAxAwnStream, AxAwnStream3 {
         
@@ -28,11 +29,11 @@ namespace AxAwn3 {
         
         /// <summary>
         /// Data is a raw unmanaged pointer to a buffer that must hold at least Len bytes. The
-        /// caller owns that memory and must keep it valid for the whole call. TypeLibFunc 64 hides
-        /// the member from type-library browsers.
+        /// caller owns that memory and must keep it valid for the whole call. TypeLibFunc FHidden
+        /// hides the member from type-library browsers.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispId(5)]
         public virtual extern int Read([System.Runtime.InteropServices.InAttribute()] System.IntPtr Data, [System.Runtime.InteropServices.InAttribute()] int Len);
         
@@ -40,7 +41,7 @@ namespace AxAwn3 {
         /// Same rule as Read: Data must point to Len readable bytes, owned by the caller.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispId(6)]
         public virtual extern int Write([System.Runtime.InteropServices.InAttribute()] System.IntPtr Data, [System.Runtime.InteropServices.InAttribute()] int Len);
     }

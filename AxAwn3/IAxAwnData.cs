@@ -7,7 +7,7 @@ namespace AxAwn3 {
     /// order must match the type library, so members must not be reordered.
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("C3CD7669-CA6B-11D3-8225-00E04C3910F3")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IAxAwnData {
         
@@ -29,11 +29,11 @@ namespace AxAwn3 {
         
         /// <summary>
         /// Returns a VARIANT converted to object. Len is the requested length, which relates to
-        /// DataLen. TypeLibFunc 64 hides the member from browsers.
+        /// DataLen. TypeLibFunc FHidden hides the member from browsers.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(3)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
         object GetData([System.Runtime.InteropServices.InAttribute()] int Len);
         
@@ -43,7 +43,7 @@ namespace AxAwn3 {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(4)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void SetData([System.Runtime.InteropServices.InAttribute()] int Len, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object Data);
     }
 }

@@ -7,7 +7,7 @@ namespace AxAwn3 {
     /// interface pointer. Member order defines the vtable, so it must not be changed.
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("C0508C03-173C-44CF-8357-1F1A89D68657")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IAxAwnFactory {
         

@@ -7,7 +7,7 @@ namespace AxAwn3 {
     /// the same DispIds. That repetition keeps the inherited vtable slots in place for ComImport.
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("3D1BA94F-D9A6-4009-8298-62721CCA6952")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IAxAwnFactory2 : IAxAwnFactory {
         

@@ -7,7 +7,7 @@ namespace AxAwn3 {
     /// </summary>
     [ComImport]
     [Guid("FBD46E35-CA94-11D3-B556-0048543938C9")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IAxAwnFile : AxAwn3.IAxAwnData {
         /// <summary>
         /// DispIds must match the component's dispatch ids, because late-bound callers look members
@@ -35,7 +35,7 @@ namespace AxAwn3 {
         /// GetData (method 1)
         /// </summary>
         [DispId(3)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object GetData([In] int Len);
         
@@ -43,7 +43,7 @@ namespace AxAwn3 {
         /// SetData (method 2)
         /// </summary>
         [DispId(4)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void SetData([In] int Len, [In] [MarshalAs(UnmanagedType.Struct)] ref object Data);
         
         /// <summary>

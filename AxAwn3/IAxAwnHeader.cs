@@ -7,7 +7,7 @@ namespace AxAwn3 {
     /// </summary>
     [ComImport]
     [Guid("7777E6AC-CA67-11D3-8225-00E04C3910F3")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IAxAwnHeader {
         /// <summary>
         /// Read-only; no setter is declared, so it can only be read from .NET.

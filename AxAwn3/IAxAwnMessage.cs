@@ -7,7 +7,7 @@ namespace AxAwn3 {
     /// </summary>
     [ComImport]
     [Guid("D37303B6-65D9-4DD2-8885-6393AE4ACE67")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IAxAwnMessage {
         
         /// <summary>

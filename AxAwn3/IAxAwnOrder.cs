@@ -8,7 +8,7 @@ namespace AxAwn3 {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("E095389B-CFD7-11D3-822A-00E04C3910F3")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface IAxAwnOrder : AxAwn3.IAxAwnData {
         
         /// <summary>
@@ -40,13 +40,13 @@ namespace AxAwn3 {
         }
         
         /// <summary>
-        /// TypeLibFunc 64 is the hidden flag, so type browsers do not list this method. The call
-        /// still works. The result is marshalled as a VARIANT, so the object returned can be any
+        /// TypeLibFunc FHidden hides this method, so type browsers do not list it. The call still
+        /// works. The result is marshalled as a VARIANT, so the object returned can be any
         /// automation type, including null for VT_EMPTY.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(3)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
         object GetData([System.Runtime.InteropServices.InAttribute()] int Len);
         
@@ -57,7 +57,7 @@ namespace AxAwn3 {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(4)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void SetData(
                     [System.Runtime.InteropServices.InAttribute()] int Len, 
                     [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object Data);
@@ -600,11 +600,11 @@ namespace AxAwn3 {
     /// IAxAwnOrder3. Only the types are used here, so no member is declared. Their IIDs are not
     /// given in these files, so they carry no Guid and no ComImport, like IAxAwnVehicle2.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface IAxAwnOrder2 : AxAwn3.IAxAwnOrder {
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface IAxAwnOrder3 : AxAwn3.IAxAwnOrder2 {
     }
 }

@@ -5,7 +5,7 @@ namespace AxAwn3 {
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("A552D84C-E7E7-49E6-82D3-13672CA44F93")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface IAxAwnService3 : AxAwn3.IAxAwnService2 {
         
         [System.Runtime.InteropServices.DispIdAttribute(1)]
@@ -253,7 +253,7 @@ namespace AxAwn3 {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("7777E6A4-CA67-11D3-8225-00E04C3910F3")]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IAxAwnServiceEvents {
         
         [System.Runtime.InteropServices.DispIdAttribute(1)]
@@ -276,7 +276,7 @@ namespace AxAwn3 {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("1F44AB7D-4C11-4199-B090-25A4AEA985E6")]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IAxAwnServiceEvents2 {
         
         [System.Runtime.InteropServices.DispIdAttribute(1)]
@@ -319,7 +319,7 @@ namespace AxAwn3 {
     /// makes the runtime create the provider named here, which advises IAxAwnServiceEvents2.
     /// </summary>
     [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(IAxAwnServiceEvents2), typeof(IAxAwnServiceEvents2_EventProvider))]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public interface IAxAwnServiceEvents2_Event {
         event IAxAwnServiceEvents2_OnConnectEventHandler OnConnect;
@@ -334,12 +334,12 @@ namespace AxAwn3 {
     }
     
     /// <summary>
-    /// Dual interface (4160). Open, Create and Close take no arguments, so any path or mode must be
-    /// set elsewhere before they are called.
+    /// Dual interface (FDual). Open, Create and Close take no arguments, so any path or mode must
+    /// be set elsewhere before they are called.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("2E0DD6E0-E782-11D3-AC31-B23DADE8AF50")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface IAxAwnStream {
         
         [System.Runtime.InteropServices.DispIdAttribute(2)]
@@ -352,11 +352,11 @@ namespace AxAwn3 {
         void Close();
         
         /// <summary>
-        /// TypeLibFunc 64 marks the method hidden in the type library, so some late-bound tools do
-        /// not list it, though it can still be called.
+        /// TypeLibFunc FHidden marks the method hidden in the type library, so some late-bound tools
+        /// do not list it, though it can still be called.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(5)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         int Read([In()] System.IntPtr Data, [In()] int Len);
         
         /// <summary>
@@ -364,7 +364,7 @@ namespace AxAwn3 {
         /// Len means reading past its end.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(6)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         int Write([In()] System.IntPtr Data, [In()] int Len);
     }
 }

@@ -6,7 +6,7 @@ namespace AxAwn3 {
     /// and no ComImport: a cast of the component's object to it needs that IID from the type
     /// library.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface IAxAwnVehicle2 : IAxAwnVehicle {
     }
 }

@@ -5,14 +5,14 @@ using System.Runtime.InteropServices;
 namespace AxAwn3
 {
     /// <summary>
-    /// This is a dual, dispatchable COM interface (TypeLibType 4160 is FDual | FDispatchable), so a
+    /// This is a dual, dispatchable COM interface (TypeLibType FDual | FDispatchable), so a
     /// caller can bind through the vtable or through the DispIds. For a ComImport interface the
     /// runtime builds the vtable only from the members declared here, in declaration order, after
     /// the IDispatch slots. Members inherited from IAxAwnVehicle2 add no slots of their own here.
     /// Reordering, inserting or removing a member shifts every later slot, and vtable calls then
     /// reach the wrong native method even though the DispIds are unchanged.
     /// </summary>
-    [Guid("25962AC6-DEDB-4919-A91F-EE1773B6EA81"), TypeLibType((short)4160), ComImport]
+    [Guid("25962AC6-DEDB-4919-A91F-EE1773B6EA81"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), ComImport]
     public interface IAxAwnVehicle3 : IAxAwnVehicle2
     {
         /// <summary>
@@ -27,18 +27,18 @@ namespace AxAwn3
 
         #region Methods
         /// <summary>
-        /// TypeLibFunc 0x40 only hides the method from type-library browsers, and it stays
+        /// TypeLibFunc FHidden only hides the method from type-library browsers, and it stays
         /// callable. The result arrives as a VARIANT, so its runtime type depends on what the
         /// component puts in it. Check that type before casting.
         /// </summary>
-        [TypeLibFunc((short)0x40), DispId(3), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(3), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object GetData([In] int Len);
         /// <summary>
         /// Data is passed as a VARIANT by reference, so the component may replace it. After the
         /// call the caller's variable can hold a different object from the one passed in.
         /// </summary>
-        [TypeLibFunc((short)0x40), DispId(4), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(4), MethodImpl(MethodImplOptions.InternalCall)]
         void SetData([In] int Len, [In, MarshalAs(UnmanagedType.Struct)] ref object Data);
         #endregion
 

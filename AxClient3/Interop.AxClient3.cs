@@ -69,9 +69,9 @@ namespace AxClient3 {
     /// interface ID the control advertises, or hooking up events fails at run time.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute(), 
-     System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096))), 
+     System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable), 
      System.Runtime.InteropServices.GuidAttribute("D68ECC10-7A87-4200-BE02-709EE0943103"), 
-     System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+     System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface _IAxClientMgmt2Events {
         /// <summary>
         /// The event methods have no managed body; InternalCall marks them as implemented by the
@@ -151,7 +151,7 @@ namespace AxClient3 {
     /// makes the runtime create the provider named here, which advises _IAxClientMgmt2Events.
     /// </summary>
     [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_IAxClientMgmt2Events), typeof(_IAxClientMgmt2Events_EventProvider))]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public interface _IAxClientMgmt2Events_Event {
         event _IAxClientMgmt2Events_OnQueryEventHandler OnQuery;
@@ -196,7 +196,7 @@ namespace AxClient3 {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("AxClient3._IAxClientMgmt2Events\0\0")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(38)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FControl | System.Runtime.InteropServices.TypeLibTypeFlags.FLicensed | System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("F08C6DD2-32EF-4811-BF3B-86F13D0AB0F6")]
     public class AxClientMgmt3Class : IAxClientMgmt2, AxClientMgmt3, _IAxClientMgmt2Events_Event {
         
@@ -617,7 +617,7 @@ namespace AxClient3 {
     /// calls the wrong native method.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute(), 
-     System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288))), 
+     System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDual), 
      System.Runtime.InteropServices.GuidAttribute("4FE1D043-71DC-4798-98E9-91F7FC8F43EF")]
     public interface IAxClientMgmt2 {
         

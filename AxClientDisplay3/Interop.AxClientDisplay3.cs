@@ -161,7 +161,7 @@ namespace AxClientDisplay3 {
     /// IAxClientHistory2Events.
     /// </summary>
     [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(IAxClientHistory2Events), typeof(IAxClientHistory2Events_EventProvider))]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public interface IAxClientHistory2Events_Event {
         event IAxClientHistory2Events_OnActivateEventHandler OnActivate;
@@ -187,7 +187,7 @@ namespace AxClientDisplay3 {
     /// IAxClientOrders2Events.
     /// </summary>
     [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(IAxClientOrders2Events), typeof(IAxClientOrders2Events_EventProvider))]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public interface IAxClientOrders2Events_Event {
         event IAxClientOrders2Events_OnActivateEventHandler OnActivate;
@@ -213,7 +213,7 @@ namespace AxClientDisplay3 {
     /// IAxClientStatus2Events.
     /// </summary>
     [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(IAxClientStatus2Events), typeof(IAxClientStatus2Events_EventProvider))]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public interface IAxClientStatus2Events_Event {
         event IAxClientStatus2Events_OnActivateEventHandler OnActivate;
